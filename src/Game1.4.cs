@@ -56,10 +56,10 @@ namespace Fenlevex
 
         /// <summary>
         /// Copies current progress, upgrades and settings into a SaveGameData, then writes it as
-        /// savegame.sav in the "Fenlevex save game" container. It returns quietly if the device is
-        /// null or disconnected, and any exception ends the save with nothing reported.
+        /// savegame.sav in the "Fenlevex save game" container. It returns true once the save is
+        /// written, and false if the device is null or disconnected or any exception ends the save.
         /// </summary>
-        public void DoSaveGame(StorageDevice device)
+        public bool DoSaveGame(StorageDevice device)
         {
 
             SaveGameData data = new SaveGameData();
@@ -84,7 +84,7 @@ namespace Fenlevex
 
             // Storage can be removed at any moment, so this check is repeated between steps. Each
             // return stops the save at that step.
-            if (device == null || device.IsConnected == false) return;
+            if (device == null || device.IsConnected == false) return false;
            
             try
             {
@@ -99,34 +99,35 @@ namespace Fenlevex
                 container = device.OpenContainer("Fenlevex save game");
 
 
-                if (device == null || device.IsConnected == false) return;
+                if (device == null || device.IsConnected == false) return false;
 
 
                 
 
                 string filename = Path.Combine(container.Path, "savegame.sav");
 
-                if (device == null || device.IsConnected == false) return;
+                if (device == null || device.IsConnected == false) return false;
                 // FileMode.Create truncates an existing savegame.sav, so each save fully replaces
                 // the previous one.
-                FileStream stream =
+                using FileStream stream =
                     File.Open(filename, FileMode.Create);
 
-                if (device == null || device.IsConnected == false) return;
+                if (device == null || device.IsConnected == false) return false;
 
                 XmlSerializer serializer = new XmlSerializer(typeof(SaveGameData));
 
                 // Serialize the data to the file.
                 serializer.Serialize(stream, data);
 
-                if (device == null || device.IsConnected == false) return;
+                if (device == null || device.IsConnected == false) return false;
 
                 // Close the file.
                 stream.Close();
 
-                if (device == null || device.IsConnected == false) return;
+                if (device == null || device.IsConnected == false) return false;
                 
                 container.Dispose();
+                return true;
                 
                 
                 
@@ -134,6 +135,7 @@ namespace Fenlevex
             }
             catch
             {
+                return false;
             }
 
         }
@@ -170,7 +172,7 @@ namespace Fenlevex
                 }
                 if (device == null || device.IsConnected == false) return;
                 // Open the file.
-                FileStream stream =
+                using FileStream stream =
                     File.Open(filename, FileMode.Open, FileAccess.Read);
                 if (device == null || device.IsConnected == false) return;
 
@@ -284,7 +286,7 @@ namespace Fenlevex
 
         private static void DoOpen(StorageDevice device)
         {
-            StorageContainer storage = device.OpenContainer("StorageDemo");
+            using StorageContainer storage = device.OpenContainer("StorageDemo");
 
             string filename = Path.Combine(storage.Path, "demobinary.sav");
 
@@ -298,7 +300,7 @@ namespace Fenlevex
 
         private static void DoCopy(StorageDevice device)
         {
-            StorageContainer storage = device.OpenContainer("StorageDemo");
+            using StorageContainer storage = device.OpenContainer("StorageDemo");
 
             string source = Path.Combine(storage.Path, "demobinary.sav");
             string destination = Path.Combine(storage.Path, "copybinary.sav");
@@ -312,7 +314,7 @@ namespace Fenlevex
 
         private static void DoRename(StorageDevice device)
         {
-            StorageContainer storage = device.OpenContainer("StorageDemo");
+            using StorageContainer storage = device.OpenContainer("StorageDemo");
 
             string oldname = Path.Combine(storage.Path, "demobinary.sav");
             string newname = Path.Combine(storage.Path, "renamebinary.sav");
